@@ -1,0 +1,5 @@
+// Stand-in for the libPoker library, which is not to be had here. The game window imports this
+// namespace and uses nothing from it, so it is declared empty.
+namespace libPoker
+{
+}
