@@ -21,6 +21,7 @@ namespace TeldeRel.Poker
 		/// </summary>
 		private enum EGameType
 		{
+			NONE = 0,
 			TEXAS_HOLDEM = 1,
 			OMAHA_HOLDEM = 2,
 			FIVE_CARD = 3,
@@ -49,6 +50,8 @@ namespace TeldeRel.Poker
 		{
 			Static = 0,
 			Minimum = 1,
+			// The state in which player 2's cards are shown and filled.
+			Maximum = Static,
 		}
 		private enum EState
 		{
