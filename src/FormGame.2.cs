@@ -11,9 +11,9 @@ namespace TeldeRel.Poker
         /// </summary>
         private void OnHelp()
         {
-            // The layout switch runs before the dialog is created and placed, so the help window
-            // is positioned against the form after its layout has changed.
-            if (m_eLayout == ELayout.Vetical)
+            // Help lives beside the tall window, so the wide layout switches back first, and the
+            // help window is positioned against the form after its layout has changed.
+            if (m_eLayout == ELayout.Horizontal)
             {
                 ChangeLayout();
             }

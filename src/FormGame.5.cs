@@ -142,7 +142,7 @@ namespace TeldeRel.Poker
                 }
             case FormGame.EPictureType.OppHand:
                 // Opponent-hand buttons use 9 plus Tag when normal and 11 plus Tag when
-                // highlighted. Indexes 0 to 6 hold the level images set by IncDecOppHand.
+                // highlighted. Indexes 0 to 8 hold the level images set by IncDecOppHand.
                 iTag += 2;
                 iTag += 9;
                 pic.Image = m_ImagesOppHand[iTag];
@@ -286,8 +286,8 @@ namespace TeldeRel.Poker
                     break;
                 }
             case FormGame.EPictureType.OppHand:
-                // Normal opponent-hand button images start at 9, after the seven level images at 0
-                // to 6.
+                // Normal opponent-hand button images start at 9, after the nine level images at 0
+                // to 8.
                 iTag += 9;
                 pic.Image = m_ImagesOppHand[iTag];
                 break;
@@ -845,8 +845,8 @@ namespace TeldeRel.Poker
         #region LeftPanel_ControlBox_Background
 
         /// <summary>
-        /// The background list holds the horizontal images in its first half and the vertical ones
-        /// in its second half. With 6 images, the index cycles 0, 1, 2, 0.
+        /// The background list holds the upright images in its first half and the landscape ones
+        /// in its second half. With 14 images, the index cycles 0 to 6, then 0.
         /// </summary>
         private void ChangeBackground()
         {
@@ -868,9 +868,9 @@ namespace TeldeRel.Poker
             this.Hide();
             this.Opacity = 0;
             int index = m_CurrentBackground;
-            if (m_eLayout == ELayout.Vetical)
+            if (m_eLayout == ELayout.Horizontal)
             {
-                // With 6 images, vertical index 1 shows image 4.
+                // With 14 images, horizontal index 1 shows image 8.
                 index += m_ImagesBackgrounds.Count / 2;
             }
             this.BackgroundImage = m_ImagesBackgrounds[index];
@@ -911,8 +911,8 @@ namespace TeldeRel.Poker
         {
             if (increment)
             {
-                // The opponent hand level stays within 0 to 6 and doubles as the image index.
-                if (m_OppHand >= 6)
+                // The opponent hand level stays within 0 to 8 and doubles as the image index.
+                if (m_OppHand >= 8)
                 {
                     return;
                 }
