@@ -678,7 +678,7 @@ namespace TeldeRel.Poker {
 
         private void picBoxTellFriends_Click(object sender, EventArgs e) {
             // '?' in the link is percent-encoded so the mail client keeps it in the body text.
-            System.Diagnostics.Process.Start("mailto:&subject=Watch this great poker calculator&body=Follow this link and download this great poker calculator. \r\n" + m_sPersonalLink.Replace("?", "%3F")); 
+            System.Diagnostics.Process.Start("mailto:?subject=Watch this great poker calculator&body=Follow this link and download this great poker calculator. \r\n" + m_sPersonalLink.Replace("?", "%3F")); 
         }
 
         private void picBoxBuy_Click(object sender, EventArgs e) {

@@ -338,10 +338,6 @@ namespace TeldeRel.Poker
             timer_TriggerEmails.Enabled = true;
 
             webBrowser1.Navigate(m_sNavigateURL);
-
-            this.Close();
-
-
         }
 
         private void CheckIEVersion()
@@ -751,6 +747,9 @@ namespace TeldeRel.Poker
                 }
                 catch { }
 
+                // The launcher comes back when the game window closes.
+                this.Show();
+
             }
         }
 
@@ -1042,6 +1041,7 @@ namespace TeldeRel.Poker
             if (m_bFirstPaint)
             {
                 m_bFirstPaint = false;
+                timerUI.Enabled = true;
             }
         }
 
@@ -1178,6 +1178,11 @@ namespace TeldeRel.Poker
         //***********************************************************
         private void timerUI_Tick(object sender, EventArgs e)
         {
+            if (m_bBlinkStartGame)
+            {
+                BlinkStartGame();
+            }
+
             if(m_bCanShowBrowser)
             {
                 // The browser is revealed one tick after the first completed document, then the
