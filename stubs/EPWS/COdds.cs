@@ -17,7 +17,7 @@ namespace EPWS
         /// <summary>
         /// Deals tried at most, so that a minimum opponent hand that rarely comes still answers.
         /// </summary>
-        public const int MaxTries = 10 * Deals;
+        public const int MaxTries = 5 * Deals;
 
         private const int TEXAS_HOLDEM = 1;
         private const int OMAHA_HOLDEM = 2;
