@@ -67,11 +67,8 @@ namespace EPWS
             XmlDocument request = new XmlDocument();
             request.Load(context.Request.InputStream);
 
-            XmlElement call = null;
-            foreach (XmlNode node in request.GetElementsByTagName("Body", mc_SoapNamespace)[0].ChildNodes)
-            {
-                call = call ?? node as XmlElement;
-            }
+            // The call is the first element in the envelope's Body.
+            XmlElement call = (XmlElement)request.GetElementsByTagName("Body", mc_SoapNamespace)[0].SelectSingleNode("*");
 
             string result;
             switch (call.LocalName)
