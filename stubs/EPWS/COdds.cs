@@ -128,10 +128,11 @@ namespace EPWS
                     draws++;
                 }
 
-                // The user's hand with the first 3, 4 and 5 board cards: flop, turn and river.
+                // The user's hand with the first 3, 4 and 5 board cards: flop, turn and river; with
+                // all 5 it is the hand already valued.
                 for (int c = 1; c <= 3 && boardCards > 0; c++)
                 {
-                    table[Category(Best(game, hands[0], board, c + 2)), c]++;
+                    table[Category(c == 3 ? mine : Best(game, hands[0], board, c + 2)), c]++;
                 }
             }
 
