@@ -678,7 +678,7 @@ namespace TeldeRel.Poker {
 
         private void picBoxTellFriends_Click(object sender, EventArgs e) {
             // '?' in the link is percent-encoded so the mail client keeps it in the body text.
-            System.Diagnostics.Process.Start("mailto:?subject=Watch this great poker calculator&body=Follow this link and download this great poker calculator. \r\n" + m_sPersonalLink.Replace("?", "%3F")); 
+            CLink.Open("mailto:?subject=Watch this great poker calculator&body=Follow this link and download this great poker calculator. \r\n" + m_sPersonalLink.Replace("?", "%3F")); 
         }
 
         private void picBoxBuy_Click(object sender, EventArgs e) {
@@ -822,7 +822,7 @@ namespace TeldeRel.Poker {
             // Only the left button opens the link; the right button is left to the Copy Link
             // context menu.
             if (e.Button == MouseButtons.Left) {
-                System.Diagnostics.Process.Start(m_sPersonalLink);
+                CLink.Open(m_sPersonalLink);
             }
         }
 

@@ -610,7 +610,7 @@ namespace TeldeRel.Poker
         }
         private void ProcessBannerCenter()
         {
-            Process.Start("http://www.fulltiltpoker.com/?key=YOUR_AFFILIATE_KEY");
+            CLink.Open("http://www.fulltiltpoker.com/?key=YOUR_AFFILIATE_KEY");
         }
 
         private void Calculate2()

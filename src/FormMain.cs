@@ -390,7 +390,7 @@ namespace TeldeRel.Poker
                     "\n Do you want to go the download page now?",
                 "Update Version", MessageBoxButtons.YesNo, MessageBoxIcon.Information) == DialogResult.Yes)
                 {
-                    System.Diagnostics.Process.Start(c_url);
+                    CLink.Open(c_url);
                 }
             }
         }
@@ -538,9 +538,7 @@ namespace TeldeRel.Poker
                             throw new UriFormatException();
                         }
 
-                        ProcessStartInfo pi = new ProcessStartInfo(downloadUri.AbsoluteUri);
-                        pi.UseShellExecute = true;
-                        System.Diagnostics.Process.Start(pi);
+                        CLink.Open(downloadUri.AbsoluteUri);
                     }
                     catch
                     {
@@ -669,9 +667,7 @@ namespace TeldeRel.Poker
         {
             try
             {
-                ProcessStartInfo pi = new ProcessStartInfo("http://www.telderel.example/_Buy/_buyapp.aspx?amt=" + currentPrice.ToString());
-                pi.UseShellExecute = true;
-                System.Diagnostics.Process.Start(pi);
+                CLink.Open("http://www.telderel.example/_Buy/_buyapp.aspx?amt=" + currentPrice.ToString());
             }
             catch
             {
