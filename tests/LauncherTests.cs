@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -105,6 +107,54 @@ namespace TeldeRel.Poker.Tests
                 Assert.True(Ui.WaitFor(() => start.Enabled, 10000));
                 Assert.True(form.Visible);
             });
+        }
+
+        [Fact]
+        public void BuyHandsTheBuyingPageForTheCurrentPriceToXdgOpen()
+        {
+            // An xdg-open of the test's own, first in PATH, records the link it is handed.
+            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(folder);
+            string record = Path.Combine(folder, "link");
+            string script = Path.Combine(folder, "xdg-open");
+            File.WriteAllText(script, "#!/bin/sh\nprintf '%s' \"$1\" > \"" + record + ".part\" && mv \"" + record + ".part\" \"" + record + "\"\n");
+            Process.Start("chmod", "+x \"" + script + "\"").WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", folder + ":" + path);
+
+            List<string> messages = new List<string>();
+            try
+            {
+                Ui.Run(() =>
+                {
+                    FormMain form = BehindTheLicenceCheck();
+                    // After Buy the dialog comes back; a message box in its place is recorded and
+                    // answered, and the dialog after it closed with Exit.
+                    Step exitOrAnswer = new Step(open => open is DlgTrial || Ui.IsMessageBox(open), open =>
+                    {
+                        if (open is DlgTrial)
+                        {
+                            Ui.Click(open, "picBox_Exit");
+                            return;
+                        }
+                        messages.Add(open.Text);
+                        open.DialogResult = DialogResult.OK;
+                    });
+                    using (new Answerer(Ui.On<DlgTrial>(dlg => Ui.Click(dlg, "picBoxBuy")), exitOrAnswer, exitOrAnswer))
+                    {
+                        Ui.Call(form, "ProcessLicenseType", Trial(10, DateTime.Now.AddDays(-3)));
+                    }
+                });
+
+                Assert.Empty(messages);
+                Assert.True(Ui.WaitFor(() => File.Exists(record), 10000));
+                Assert.Equal("http://www.telderel.example/_Buy/_buyapp.aspx?amt=21", File.ReadAllText(record));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+                Directory.Delete(folder, true);
+            }
         }
 
         [Fact]
