@@ -23,8 +23,8 @@ namespace TeldeRel.Poker
         private double m_DrawResult;
         private int m_GamesCount;
         private bool m_IsError;
-        // 9 hand categories by 4 columns of boxed doubles, column 0 unused. It starts at 0.0,
-        // because after a failed call Calculate shows the request's own results.
+        // 9 hand categories by 4 columns of boxed doubles, column 0 unused. It starts at 0.0:
+        // the service fills it in place, and an error reply leaves it so.
         private ArrayList m_OddsToGetResult = new ArrayList();
 
         public CCalcInfo()

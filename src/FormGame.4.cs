@@ -641,6 +641,11 @@ namespace TeldeRel.Poker
             catch
             {
                 MessageBox.Show("A connection to the server could not be established, Please try again","Connection Error");
+                // No reply came: the figures shown before stay, and the cards stay changed, so
+                // trying again copies the next reply.
+                DisplayScore();
+                this.Cursor = Cursors.Default;
+                return;
             }
 
             LogCalcInfo(info, "WebServer");

@@ -77,24 +77,36 @@ namespace TeldeRel.Poker.Tests
         }
 
         [Fact]
-        public void WithNoServiceTheUserIsToldAndZerosAreShown()
+        public void WithNoServiceTheUserIsToldAndZerosAreShownTillATryAgainReachesIt()
         {
             Ui.Run(() =>
             {
                 FormGame form = new FormGame(2);
                 form.Show();
+                SetPlayers(form, 8, 2);
+                Enter(form, "A0 A1 22 73 90 J1 43 K0 K1");
                 List<string> texts = new List<string>();
-                Ui.Set(form, "m_GameScore", 0.5);
 
                 using (new Answerer(Ui.Answer("Connection Error", DialogResult.OK, texts)))
                 {
-                    Ui.EnterCard(form, "A", 0);
                     Ui.Click(form, "picBoxCalculate");
                 }
 
                 Assert.Single(texts);
                 Assert.Equal("0.00", Score(form));
                 Assert.All(Ui.Get<List<List<Label>>>(form, "m_ListOddsLabelsVertical").SelectMany(row => row), l => Assert.Equal("0.00", l.Text));
+
+                // The same cards, tried again once the service runs, get its reply.
+                EPWS.CServer service = Ui.StartService();
+                try
+                {
+                    Ui.Click(form, "picBoxCalculate");
+                }
+                finally
+                {
+                    service.Stop();
+                }
+                Assert.Equal("100.00", Score(form));
             });
         }
 
