@@ -199,8 +199,9 @@ namespace TeldeRel.Poker
                 if (m_eLayout == ELayout.Vetical)
                 {
                     pic.Image = m_ImagesCardNumbersVertical[iTag];
+                    // The suit icons lie on the rank's picture: only leaving its area resets the rank.
                     Point cursor = pic.PointToClient(System.Windows.Forms.Cursor.Position);
-                    if (System.Windows.Forms.Cursor.Position != pic.PointToScreen(cursor))
+                    if (!pic.ClientRectangle.Contains(cursor))
                     {
                         ResetLastPicture();
                         SetLastNumberEnter(-1);
