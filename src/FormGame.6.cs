@@ -790,15 +790,15 @@ namespace TeldeRel.Poker
         {
             // ProcessBannerCenter runs on a new thread rather than the UI thread, so it must not
             // touch controls directly. A new Thread is a foreground thread by default, so it keeps
-            // the process alive until it returns, even after the form closes.
-            System.Threading.Thread thr = new System.Threading.Thread(ProcessBannerCenter);
+            // the process alive until it returns, even after the form closes. The wait cursor
+            // stays until the banner work is done, and is reset on the UI thread.
+            System.Threading.Thread thr = new System.Threading.Thread(() =>
+            {
+                ProcessBannerCenter();
+                BeginInvoke(new MethodInvoker(() => Cursor = Cursors.Default));
+            });
             thr.Start();
             Cursor = Cursors.WaitCursor;
-            // Sleeping here blocks the UI thread for three seconds: the form neither repaints nor
-            // responds, and the wait cursor stays until the sleep ends. It does not wait for the
-            // banner thread to finish.
-            System.Threading.Thread.Sleep(3000);
-            Cursor = Cursors.Default;
 
         }
 
