@@ -696,7 +696,7 @@ namespace TeldeRel.Poker
             }
 
             // The font is reset on every call, which undoes the enlarged font used for "∞".
-            lblScore.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            lblScore.Font = m_FontScore;
             switch (m_eDisplayScore)
             {
                 case EDisplayScore.Percent:
@@ -708,7 +708,7 @@ namespace TeldeRel.Poker
                     if (score == 0) 
                     {
                         lblScore.Text = "∞";
-                        lblScore.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+                        lblScore.Font = m_FontScoreInfinite;
                     }
                     else
                     {

@@ -100,6 +100,8 @@ namespace TeldeRel.Poker
 		private Image m_ImageCardPink = Properties.Resources.Card_Pink_Closed;
 		private Image m_ImageCardNarrowClosed = Properties.Resources.Card_Narrow_Closed;
 		private Image m_ImageCardNarrowOpen = Properties.Resources.Card_White_Closed;
+		private Font m_FontScore = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
+		private Font m_FontScoreInfinite = new Font("Microsoft Sans Serif", 11.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(177)));
 		private List<CCard> m_CardsPlayer1 = new List<CCard>();
 		private List<CCard> m_CardsPlayer2 = new List<CCard>();
 		private List<CCard> m_CardsCommunity = new List<CCard>();
