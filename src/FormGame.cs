@@ -638,7 +638,7 @@ namespace TeldeRel.Poker
 					
 					// Widens the panel to keep a 2-pixel margin around the widest number image.
 					// The panel never shrinks here.
-					if(ampic.Image.Width > panelNumbers.Width + 2)
+					if(ampic.Image.Width + 2 > panelNumbers.Width)
 					{
 						panelNumbers.Width = ampic.Image.Width + 2;
 					}
@@ -659,8 +659,8 @@ namespace TeldeRel.Poker
 			
 			panelOddsVertical.Top = pictureBoxBannerCenter.Bottom - 2;
             panelOddsVertical.Height = 191;
-            panelOddsVertical.Left = ClientRectangle.Right - panelOddsVertical.Width;
             panelOddsVertical.Width = 191;
+            panelOddsVertical.Left = ClientRectangle.Right - panelOddsVertical.Width;
             
             if(m_bOddsShow && m_eGameType != EGameType.FIVE_CARD && m_eGameType != EGameType.SEVEN_STUD)
             {
