@@ -199,7 +199,7 @@ namespace TeldeRel.Poker
                 if (m_eLayout == ELayout.Vetical)
                 {
                     pic.Image = m_ImagesCardNumbersVertical[iTag];
-                    // The suit icons lie on the rank's picture: only leaving its area resets the rank.
+                    // The suit icons lie on the rank's picture: only leaving its area resets it.
                     Point cursor = pic.PointToClient(System.Windows.Forms.Cursor.Position);
                     if (!pic.ClientRectangle.Contains(cursor))
                     {

@@ -53,11 +53,6 @@ namespace TeldeRel.Poker.Tests
             return (T)target.GetType().GetField(field, Members).GetValue(target);
         }
 
-        public static void Set(object target, string field, object value)
-        {
-            target.GetType().GetField(field, Members).SetValue(target, value);
-        }
-
         public static object Call(object target, string method, params object[] args)
         {
             return target.GetType().GetMethod(method, Members).Invoke(target, args);
