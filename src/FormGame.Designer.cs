@@ -690,9 +690,9 @@ namespace TeldeRel.Poker
       this.picBoxM.TabStop = false;
       this.picBoxM.Tag = "0";
       this.picBoxM.DoubleClick += new System.EventHandler(this.picBoxM_DoubleClick);
-      this.picBoxM.MouseLeave += new System.EventHandler(this.pictureBox3_MouseLeave);
+      this.picBoxM.MouseLeave += new System.EventHandler(this.picBoxM_MouseLeave);
       this.picBoxM.Click += new System.EventHandler(this.picBoxM_Click);
-      this.picBoxM.MouseEnter += new System.EventHandler(this.pictureBox3_MouseEnter);
+      this.picBoxM.MouseEnter += new System.EventHandler(this.picBoxM_MouseEnter);
       // 
       // picBoxPercent
       // 
@@ -720,9 +720,9 @@ namespace TeldeRel.Poker
       this.picBoxWins.TabStop = false;
       this.picBoxWins.Tag = "2";
       this.picBoxWins.DoubleClick += new System.EventHandler(this.picBoxWins_DoubleClick);
-      this.picBoxWins.MouseLeave += new System.EventHandler(this.picBoxPlus_MouseLeave);
-      this.picBoxWins.Click += new System.EventHandler(this.picBoxPlus_Click);
-      this.picBoxWins.MouseEnter += new System.EventHandler(this.picBoxPlus_MouseEnter);
+      this.picBoxWins.MouseLeave += new System.EventHandler(this.picBoxWins_MouseLeave);
+      this.picBoxWins.Click += new System.EventHandler(this.picBoxWins_Click);
+      this.picBoxWins.MouseEnter += new System.EventHandler(this.picBoxWins_MouseEnter);
       // 
       // picBoxKind4
       // 
@@ -1067,9 +1067,9 @@ namespace TeldeRel.Poker
       this.picBoxPlayersDown.Tag = "0";
       this.toolTipPicture.SetToolTip(this.picBoxPlayersDown, "Substruct Player(s)");
       this.picBoxPlayersDown.DoubleClick += new System.EventHandler(this.picBoxPlayersDown_DoubleClick);
-      this.picBoxPlayersDown.MouseLeave += new System.EventHandler(this.picBoxPlayerDown_MouseLeave);
-      this.picBoxPlayersDown.Click += new System.EventHandler(this.picBoxPlayerDown_Click);
-      this.picBoxPlayersDown.MouseEnter += new System.EventHandler(this.picBoxPlayerDown_MouseEnter);
+      this.picBoxPlayersDown.MouseLeave += new System.EventHandler(this.picBoxPlayersDown_MouseLeave);
+      this.picBoxPlayersDown.Click += new System.EventHandler(this.picBoxPlayersDown_Click);
+      this.picBoxPlayersDown.MouseEnter += new System.EventHandler(this.picBoxPlayersDown_MouseEnter);
       // 
       // picBoxPlayersUp
       // 
@@ -1201,7 +1201,7 @@ namespace TeldeRel.Poker
       this.panel10Vert.TabIndex = 41;
       this.panel10Vert.Visible = false;
       this.panel10Vert.MouseLeave += new System.EventHandler(this.panel10Vert_MouseLeave);
-      this.panel10Vert.Paint += new System.Windows.Forms.PaintEventHandler(this.panel10_Paint);
+      this.panel10Vert.Paint += new System.Windows.Forms.PaintEventHandler(this.panel10Vert_Paint);
       // 
       // picBox_Kinds_Tiltan
       // 

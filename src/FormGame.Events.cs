@@ -160,12 +160,12 @@ namespace TeldeRel.Poker
             OnPictureLeave(sender, EPictureType.Actions);
         }
 
-        private void picBoxPlayerDown_MouseEnter(object sender, EventArgs e)
+        private void picBoxPlayersDown_MouseEnter(object sender, EventArgs e)
         {
             OnPictureEnter(sender, EPictureType.PlayersCount);
         }
 
-        private void picBoxPlayerDown_MouseLeave(object sender, EventArgs e)
+        private void picBoxPlayersDown_MouseLeave(object sender, EventArgs e)
         {
             OnPictureLeave(sender, EPictureType.PlayersCount);
         }
@@ -180,7 +180,7 @@ namespace TeldeRel.Poker
             OnPictureLeave(sender, EPictureType.PlayersCount);
         }
 
-        private void picBoxPlayerDown_Click(object sender, EventArgs e)
+        private void picBoxPlayersDown_Click(object sender, EventArgs e)
         {
             AddSubPlayer(false);
         }
@@ -207,7 +207,7 @@ namespace TeldeRel.Poker
             AddSubPlayer(false);
         }
 
-        private void picBoxPlus_Click(object sender, EventArgs e)
+        private void picBoxWins_Click(object sender, EventArgs e)
         {
             ChangeWinsState();
 
@@ -336,8 +336,7 @@ namespace TeldeRel.Poker
         }
 
         /// <summary>
-        /// Mirrors the plus box's Click handler, so rapid clicks toggle the wins state once per
-        /// click.
+        /// Mirrors the Click handler so that rapid clicks toggle the wins state once per click.
         /// </summary>
         private void picBoxWins_DoubleClick(object sender, EventArgs e)
         {
@@ -543,7 +542,7 @@ namespace TeldeRel.Poker
             OnPictureLeave(sender, EPictureType.OddsTable);
         }
 
-        private void panel10_Paint(object sender, PaintEventArgs e)
+        private void panel10Vert_Paint(object sender, PaintEventArgs e)
         {
 
         }

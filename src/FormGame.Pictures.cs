@@ -1196,7 +1196,7 @@ namespace TeldeRel.Poker
             OnPictureLeave(sender, FormGame.EPictureType.CardKind);
         }
 
-        private void picBoxPlus_MouseEnter(object sender, EventArgs e)
+        private void picBoxWins_MouseEnter(object sender, EventArgs e)
         {
             OnPictureEnter(sender, FormGame.EPictureType.MathSigns);
         }
@@ -1206,12 +1206,12 @@ namespace TeldeRel.Poker
             OnPictureEnter(sender, FormGame.EPictureType.MathSigns);
         }
 
-        private void pictureBox3_MouseEnter(object sender, EventArgs e)
+        private void picBoxM_MouseEnter(object sender, EventArgs e)
         {
             OnPictureEnter(sender, FormGame.EPictureType.MathSigns);
         }
 
-        private void picBoxPlus_MouseLeave(object sender, EventArgs e)
+        private void picBoxWins_MouseLeave(object sender, EventArgs e)
         {
             OnPictureLeave(sender, FormGame.EPictureType.MathSigns);
         }
@@ -1221,7 +1221,7 @@ namespace TeldeRel.Poker
             OnPictureLeave(sender, FormGame.EPictureType.MathSigns);
         }
 
-        private void pictureBox3_MouseLeave(object sender, EventArgs e)
+        private void picBoxM_MouseLeave(object sender, EventArgs e)
         {
             OnPictureLeave(sender, FormGame.EPictureType.MathSigns);
         }
