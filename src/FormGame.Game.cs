@@ -633,7 +633,7 @@ namespace TeldeRel.Poker
             info.PlayersCount = m_PlayersCount;            
             info.MinOppFunk = (int)m_ePlayersState;
             info.MinOppHand = (double)m_OppHand;
-            info.CardsReplaced = m_CardsReplacment.ToArray();
+            info.CardsReplaced = m_CardsReplacement.ToArray();
             try
             {
                 info = m_WebService.Calculate(info, m_sMachineID);

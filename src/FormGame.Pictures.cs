@@ -733,17 +733,17 @@ namespace TeldeRel.Poker
             // In Five Card Draw, up to three distinct removed cards are recorded as replacements.
             // A card already recorded is not added twice.
             if (m_eGameType == EGameType.FIVE_CARD)
-            if (m_CardsReplacment.Count < 3)
+            if (m_CardsReplacement.Count < 3)
             {
                 bool bExist = false;
-                foreach (CCard item in m_CardsReplacment)
+                foreach (CCard item in m_CardsReplacement)
                 {
                     if (card.Number + card.Kind.ToString() == item.Number + item.Kind.ToString())
                         bExist = true;
                 }
                 if (bExist == false)
                 {
-                    m_CardsReplacment.Add(card);
+                    m_CardsReplacement.Add(card);
                 }
             }
             number = card.Number;

@@ -105,7 +105,7 @@ namespace TeldeRel.Poker
 		private List<CCard> m_CardsPlayer1 = new List<CCard>();
 		private List<CCard> m_CardsPlayer2 = new List<CCard>();
 		private List<CCard> m_CardsCommunity = new List<CCard>();
-		private List<CCard> m_CardsReplacment = new List<CCard>();
+		private List<CCard> m_CardsReplacement = new List<CCard>();
 		private SortedList<int, CCard> m_CardIndexes = new SortedList<int, CCard>();
 		
 		private List<List<Label>> m_ListOddsLabelsVertical = new List<List<Label>>();
@@ -266,7 +266,7 @@ namespace TeldeRel.Poker
 			m_CardPicturesCommunity = new PictureBox[5];
 			
 			m_CardsFullSelected.Clear();
-			m_CardsReplacment.Clear();
+			m_CardsReplacement.Clear();
 			
 			m_PlayersCount = playersCount;
 			m_MaximumPlayers = maxPlayers;
