@@ -27,7 +27,7 @@ namespace TeldeRel.Poker
                 // converts to 0.
                 iTag = Convert.ToInt32(pic.Tag);
             }
-            catch(Exception e)
+            catch
             {
                 return;
             }
@@ -189,7 +189,7 @@ namespace TeldeRel.Poker
             {
                 iTag = Convert.ToInt32(pic.Tag);
             }
-            catch (Exception e)
+            catch
             {
                 return;
             }
@@ -328,7 +328,7 @@ namespace TeldeRel.Poker
             {
                 iTag = Convert.ToInt32(pic.Tag);
             }
-            catch (Exception e)
+            catch
             {
                 return;
             }

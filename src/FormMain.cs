@@ -368,7 +368,7 @@ namespace TeldeRel.Poker
                         if (ver.Major < 7)
                             isLowerVersion = true;
                     }
-                    catch (Exception ex)
+                    catch
                     {
                         isLowerVersion = true;
                     }
