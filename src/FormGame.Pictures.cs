@@ -815,8 +815,8 @@ namespace TeldeRel.Poker
         #region LeftPanel_ControlBox
 
         /// <summary>
-        /// The player count stays between 2 and m_MaximumPlayers. Any change marks the cards for
-        /// recalculation.
+        /// The player count stays between m_MinimumPlayers and m_MaximumPlayers. Any change marks the
+        /// cards for recalculation.
         /// </summary>
         private void AddSubPlayer(bool add)
         {
@@ -828,7 +828,7 @@ namespace TeldeRel.Poker
                     m_CardsChanged = true;
                 }
             }
-            else if (m_PlayersCount > 2)
+            else if (m_PlayersCount > m_MinimumPlayers)
             {
                 m_PlayersCount--;
                 m_CardsChanged = true;

@@ -317,7 +317,7 @@ namespace TeldeRel.Poker
 
             m_sMachineID = new CMachineUID().Value;
 
-            m_sNavigateURL = "http://telderel.example/_appPages/_Main_Page_Banners_.aspx?sid=" + m_sMachineID;
+            m_sNavigateURL = mc_sServerURL + mc_DefaultPageURL + m_sMachineID;
             
             m_Customer = m_WebServices.GetCustomer();
 
@@ -638,7 +638,7 @@ namespace TeldeRel.Poker
                             }                            
 
                             // This only sets the next address; nothing is navigated from here.
-                            m_sNavigateURL = "http://telderel.example/_appPages/_SendEmails.aspx?sid=" + m_sMachineID + "&lc=" + m_sLicenseCode;
+                            m_sNavigateURL = mc_sServerURL + "_SendEmails.aspx?sid=" + m_sMachineID + "&lc=" + m_sLicenseCode;
                             webBrowser1.IsWebBrowserContextMenuEnabled = true;
                         
                         } break;
@@ -651,7 +651,7 @@ namespace TeldeRel.Poker
                 
                 if (navigateToDefaultPage)
                 {
-                    m_sNavigateURL = "http://telderel.example/_appPages/_Main_Page_Banners_.aspx?sid=" + m_sMachineID + "&lc=" + m_sLicenseCode;
+                    m_sNavigateURL = mc_sServerURL + mc_DefaultPageURL + m_sMachineID + "&lc=" + m_sLicenseCode;
                 }
 
             }
@@ -703,7 +703,7 @@ namespace TeldeRel.Poker
 
         private void ProcessFullVersion()
         {
-            this.Text = "RenreNix - Registered";
+            this.Text = mc_WindowTitle + " - Registered";
 
             picBoxStart.Enabled = true;
         }
@@ -941,7 +941,7 @@ namespace TeldeRel.Poker
         {
             try
             {
-                string url = "http://telderel.example/_appPages/_SendPendingEmails.aspx?sid=" + m_sMachineID;
+                string url = mc_sServerURL + "_SendPendingEmails.aspx?sid=" + m_sMachineID;
 
                 HttpWebRequest myReq = (HttpWebRequest)HttpWebRequest.Create(url);
                 myReq.Timeout = 60000; // 60 seconds
