@@ -422,26 +422,20 @@ namespace TeldeRel.Poker
 			SetPanelNumbersPositions();
 			
 			int _left = 0;
-			int _picBoxIndex = -1;
 			int _panelIndex = -1;
 			
-			foreach (Control _pictureBoxNumber in panelNumbers.Controls)
+			foreach (Control control in panelNumbers.Controls)
 			{
-				++_picBoxIndex;
-				
-				// _picBoxIndex counts every child control and _panelIndex counts only number
-				// buttons, so the two indexes drift apart if any other control is placed ahead of
-				// the numbers.
-				if (_pictureBoxNumber.Name.StartsWith("picBox_Num"))
+				if (control.Name.StartsWith("picBox_Num"))
 				{
 					++_panelIndex;
 					
-					PictureBox ampic = (PictureBox)(panelNumbers.Controls[_picBoxIndex]);
+					PictureBox picBoxNumber = (PictureBox)control;
 					
-					ampic.Image = m_ImagesCardNumbersHorizontal[_panelIndex];
-					ampic.Left = _left;
-					ampic.Top = 1;
-					_left += ampic.Width + 1;
+					picBoxNumber.Image = m_ImagesCardNumbersHorizontal[_panelIndex];
+					picBoxNumber.Left = _left;
+					picBoxNumber.Top = 1;
+					_left += picBoxNumber.Width + 1;
 				}
 			}
 
@@ -619,33 +613,29 @@ namespace TeldeRel.Poker
 			SetPanelNumbersPositions();
 			
 			int _top = 2;
-			int _picBoxIndex = -1;
 			int _panelIndex = -1;
 			
-			foreach (Control _pictureBoxNumber in panelNumbers.Controls)
+			foreach (Control control in panelNumbers.Controls)
 			{
-				++_picBoxIndex;
-				
-				if (_pictureBoxNumber.Name.StartsWith("picBox_Num"))
+				if (control.Name.StartsWith("picBox_Num"))
 				{
 					++_panelIndex;
 					
-					PictureBox ampic = (PictureBox)(panelNumbers.Controls[_picBoxIndex]);
-					ampic.Image = m_ImagesCardNumbersVertical[_panelIndex];
-					ampic.Width = ampic.Image.Width;
-					ampic.Height = ampic.Height;
-					ampic.SizeMode = PictureBoxSizeMode.AutoSize;
+					PictureBox picBoxNumber = (PictureBox)control;
+					picBoxNumber.Image = m_ImagesCardNumbersVertical[_panelIndex];
+					picBoxNumber.Width = picBoxNumber.Image.Width;
+					picBoxNumber.SizeMode = PictureBoxSizeMode.AutoSize;
 					
 					// Widens the panel to keep a 2-pixel margin around the widest number image.
 					// The panel never shrinks here.
-					if(ampic.Image.Width + 2 > panelNumbers.Width)
+					if(picBoxNumber.Image.Width + 2 > panelNumbers.Width)
 					{
-						panelNumbers.Width = ampic.Image.Width + 2;
+						panelNumbers.Width = picBoxNumber.Image.Width + 2;
 					}
 					
-					ampic.Left = 5;
-					ampic.Top = _top;
-					_top = ampic.Bottom + 1;
+					picBoxNumber.Left = 5;
+					picBoxNumber.Top = _top;
+					_top = picBoxNumber.Bottom + 1;
 					
 					// Grows the panel's height to cover the bottom of the last stacked button.
 					if (panelNumbers.Height < _top)
@@ -653,7 +643,7 @@ namespace TeldeRel.Poker
 						panelNumbers.Height = _top;
 					}
 					
-					Console.WriteLine("Picture: Name=" + ampic.Name + " Width=" + ampic.Width + " Height=" + ampic.Height);
+					Console.WriteLine("Picture: Name=" + picBoxNumber.Name + " Width=" + picBoxNumber.Width + " Height=" + picBoxNumber.Height);
 				}
 			}
 			
