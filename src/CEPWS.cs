@@ -9,7 +9,7 @@ namespace TeldeRel.Poker
         /// <summary>
         /// Each CEPWS owns its own service proxy, created along with the instance.
         /// </summary>
-        TeldeRel.Poker.EPWebService.EPWS m_WebService = new TeldeRel.Poker.EPWebService.EPWS();
+        EPWS m_WebService = new EPWS();
 
         public CCalcInfo Calculate(CCalcInfo calcInfo, string sid)
         {

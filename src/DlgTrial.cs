@@ -564,11 +564,7 @@ namespace TeldeRel.Poker {
             m_bLicenseCodeOpen = true;
 
             // dlg location   (bottom-left location)
-            Point pt = PointToScreen(Location);
-            // The PointToScreen result is overwritten; the dialog goes just below the form's
-            // bottom-left corner in screen coordinates.
-            pt.X = Location.X;
-            pt.Y = Location.Y + Height;
+            Point pt = new Point(Location.X, Location.Y + Height);
 
             // init the DlgLicenseCode form
 
@@ -718,7 +714,7 @@ namespace TeldeRel.Poker {
             if (Opacity < 1.0) {
                 // Each 25 ms tick adds 0.05, so a full fade-in takes about 20 ticks, roughly half
                 // a second.
-                Opacity = Opacity + (1*ciIncNumbers)/100.0;
+                Opacity = Opacity + ciIncNumbers/100.0;
             }
             else {
                 timerUI.Stop();

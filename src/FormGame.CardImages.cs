@@ -20,11 +20,9 @@ namespace TeldeRel.Poker
 
             if (m_HelpDialog == null)
             {
-                // The dialog calls back through this delegate. OnHelpClosed is the only shown
-                // place that clears m_HelpDialog, which lets the next toggle build a fresh dialog.
-                DelegateFormClosed del = OnHelpClosed;
-
-                m_HelpDialog = new DlgHelp(del);
+                // The dialog calls back OnHelpClosed, the only place that clears m_HelpDialog,
+                // which lets the next toggle build a fresh dialog.
+                m_HelpDialog = new DlgHelp(OnHelpClosed);
                 m_bHelpShow = true;
 
                 // Places the dialog's right edge against the form's left edge. For example, a form

@@ -495,8 +495,7 @@ namespace TeldeRel.Poker
                 // the form's own method, so e.X and e.Y are converted as if they were form-client
                 // coordinates. Example: grab offset (40, 10), converted point (500, 300), so
                 // Location becomes (460, 290).
-                Point temp = new Point(current.X - m_StartingPoint.X, current.Y - m_StartingPoint.Y);
-                Location = temp;
+                Location = new Point(current.X - m_StartingPoint.X, current.Y - m_StartingPoint.Y);
             }
         }
 

@@ -632,7 +632,7 @@ namespace TeldeRel.Poker
             info.CardsCommunity = m_CardsCommunity.ToArray();
             info.PlayersCount = m_PlayersCount;            
             info.MinOppFunk = (int)m_ePlayersState;
-            info.MinOppHand = (double)m_OppHand;
+            info.MinOppHand = m_OppHand;
             info.CardsReplaced = m_CardsReplacement.ToArray();
             try
             {
