@@ -72,10 +72,10 @@ namespace TeldeRel.Poker
 
         private void PopulateOddsPanels()
         {
-            int top = 85;
-            int topItvl = 43;
-            int left = 85;
-            int leftItvl = 29;
+            int leftVertical = 85;
+            int topVertical = 43;
+            int leftHorizontal = 85;
+            int topHorizontal = 29;
             // The 8 rows by 3 columns here must match the loops in SetOddsTable, which index these
             // lists directly.
             for (int r = 0; r < 8; r++)
@@ -84,22 +84,21 @@ namespace TeldeRel.Poker
                 m_ListOddsLabelsHorizontal.Add(new List<Label>());
                 for (int c = 0; c < 3; c++)
                 {
-                    // Arguments land positionally, so for the vertical panel the label's x is
-                    // `top` and its y is topItvl. Columns step 32 px from x=85 and rows step 18 px
-                    // from y=43; row 2, column 1 sits at (117, 79).
-                    Label lblVertical = AddLabelToPanel(this.panelOddsVertical, 14, top, topItvl, 32, 18, r + "-" + c);
+                    // Vertical panel: columns step 32 px from x=85 and rows step 18 px from y=43;
+                    // row 2, column 1 sits at (117, 79).
+                    Label lblVertical = AddLabelToPanel(this.panelOddsVertical, 14, leftVertical, topVertical, 32, 18, r + "-" + c);
                     m_ListOddsLabelsVertical[r].Add(lblVertical);
-                    top += 32;
+                    leftVertical += 32;
                     // Horizontal panel: x steps 32 px from 85 and y steps 14 px from 29; row 2,
                     // column 1 sits at (117, 57).
-                    Label lblHorizontal = AddLabelToPanel(this.panelOddsHorizontal, 13, left, leftItvl, 32, 14, r + "-" + c);
+                    Label lblHorizontal = AddLabelToPanel(this.panelOddsHorizontal, 13, leftHorizontal, topHorizontal, 32, 14, r + "-" + c);
                     m_ListOddsLabelsHorizontal[r].Add(lblHorizontal);
-                    left += 32;
+                    leftHorizontal += 32;
                 }
-                topItvl += 18;
-                top = 85;
-                leftItvl += 14;
-                left = 85;
+                topVertical += 18;
+                leftVertical = 85;
+                topHorizontal += 14;
+                leftHorizontal = 85;
             }
         }
 
