@@ -412,11 +412,11 @@ namespace TeldeRel.Poker
             
             // The space left beside the two buttons is split into three equal gaps: (250 - 104 -
             // 104) / 3 = 14, so Start sits at 14 and Exit at 14 + 104 + 14 = 132.
-            int max = this.ClientRectangle.Width - picBoxStart.Width - picBoxExit.Width;
-            max /= 3;
+            int gap = this.ClientRectangle.Width - picBoxStart.Width - picBoxExit.Width;
+            gap /= 3;
 
-            picBoxStart.Left = max;
-            picBoxExit.Left = picBoxStart.Right + max;
+            picBoxStart.Left = gap;
+            picBoxExit.Left = picBoxStart.Right + gap;
 
             /////  m  e  n  u   /////
             panelMenuLinks.Top = picBoxStart.Top - panelMenuLinks.Height;
