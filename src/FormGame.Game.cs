@@ -357,7 +357,6 @@ namespace TeldeRel.Poker
             int left = 0;
             Image imageClosed = Resources.Card_Closed;
             int i = 0;
-            int iCnt = 0;
             // Cards are assigned in the panel's Controls order, not by name. The first five
             // picBoxCard controls form player 1's row at top 2, and the next five form player 2's
             // row 56 px lower. Controls after the tenth keep their previous position, image and
@@ -393,7 +392,6 @@ namespace TeldeRel.Poker
                         m_CardPicturesPlayer2[i % 5] = picBox;
                     }
                     i++;
-                    iCnt++;
                 }
                 if (i >= 10)
                 {
@@ -417,9 +415,8 @@ namespace TeldeRel.Poker
             int top = 2;
             int left = 0;
             Image imageClosed = Resources.Card_Narrow_Closed;
-            Image imageClosedPink = Resources.Card_White_Closed;
+            Image imageClosedWhite = Resources.Card_White_Closed;
             int i = 0;
-            int j = 0;
             for (int k = 0; k < panelCards.Controls.Count; k++)
             {
                 if (panelCards.Controls[k].Name.StartsWith("picBoxCard"))
@@ -428,13 +425,13 @@ namespace TeldeRel.Poker
                     picBox.SizeMode = PictureBoxSizeMode.AutoSize;
                     // Within each row of seven, positions 1, 2 and 7 get the narrow closed back,
                     // and positions 3 to 6 get the white one.
-                    if (((j % 7) <= 1) || ((j % 7) == 6))
+                    if (((i % 7) <= 1) || ((i % 7) == 6))
                     {
                         picBox.Image = imageClosed;
                     }
                     else
                     {
-                        picBox.Image = imageClosedPink;
+                        picBox.Image = imageClosedWhite;
                     }
                     if (i == 7)
                     {
@@ -461,7 +458,6 @@ namespace TeldeRel.Poker
                         m_CardPicturesPlayer2[i % 7] = picBox;
                     }
                     i++;
-                    j++;
                 }
                 if (i >= 14)
                 {
