@@ -42,9 +42,9 @@ namespace TeldeRel.Poker
 			m_ImagesCardNumbersVertical.Add(Properties.Resources.Big3_rollover);
 			m_ImagesCardNumbersVertical.Add(Properties.Resources.Big2_rollover);
 			// Vertical Number Images Regular State Small
-			m_ImagesCardNumbersVerticalHover.Add(Properties.Resources.SmallA_regular);
 			// These small images go into their own list in the same Ace-to-Two order. This list
 			// has only 13 entries and no rollover block, so valid indices are 0 to 12.
+			m_ImagesCardNumbersVerticalHover.Add(Properties.Resources.SmallA_regular);
 			m_ImagesCardNumbersVerticalHover.Add(Properties.Resources.SmallK_regular);
 			m_ImagesCardNumbersVerticalHover.Add(Properties.Resources.SmallQ_regular);
 			m_ImagesCardNumbersVerticalHover.Add(Properties.Resources.SmallJ_regular);
@@ -58,9 +58,9 @@ namespace TeldeRel.Poker
 			m_ImagesCardNumbersVerticalHover.Add(Properties.Resources.Small3_regular);
 			m_ImagesCardNumbersVerticalHover.Add(Properties.Resources.Small2_regular);
 			// Horizontal Number Images Regular State
-			m_ImagesCardNumbersHorizontal.Add(Properties.Resources.upper_number_Aregular);
 			// The horizontal rank images use the same layout as the vertical ones: regular at 0 to
 			// 12, then rollover at 13 to 25.
+			m_ImagesCardNumbersHorizontal.Add(Properties.Resources.upper_number_Aregular);
 			m_ImagesCardNumbersHorizontal.Add(Properties.Resources.upper_number_Kregular);
 			m_ImagesCardNumbersHorizontal.Add(Properties.Resources.upper_number_Qregular);
 			m_ImagesCardNumbersHorizontal.Add(Properties.Resources.upper_number_Jregular);
@@ -88,9 +88,9 @@ namespace TeldeRel.Poker
 			m_ImagesCardNumbersHorizontal.Add(Properties.Resources.upper_number_03regular_ro);
 			m_ImagesCardNumbersHorizontal.Add(Properties.Resources.upper_number_02regular_ro);
 			// Horizontal Number Images Regular State Small
-			m_ImagesCardNumbersHorizontalHover.Add(Properties.Resources.upper_number_Aregular_S);
 			// The small horizontal list also has 13 entries in Ace-to-Two order, with no rollover
 			// block.
+			m_ImagesCardNumbersHorizontalHover.Add(Properties.Resources.upper_number_Aregular_S);
 			m_ImagesCardNumbersHorizontalHover.Add(Properties.Resources.upper_number_Kregular_S);
 			m_ImagesCardNumbersHorizontalHover.Add(Properties.Resources.upper_number_Qregular_S);
 			m_ImagesCardNumbersHorizontalHover.Add(Properties.Resources.upper_number_Jregular_S);

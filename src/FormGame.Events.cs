@@ -51,7 +51,7 @@ namespace TeldeRel.Poker
         {}
 
         /// <summary>
-        /// Every number box shares one handler; the sender identifies which number was chosen.
+        /// Each number box hands itself to OnCardNumberClicked, which reads the rank from its Tag.
         /// </summary>
         private void picBox_K_Click(object sender, EventArgs e)
         {
